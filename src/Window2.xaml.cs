@@ -53,19 +53,19 @@ namespace WpfApplication1
             this.ParentOfType<Window2>().ResetContent();
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void OfficeSilver_Click(object sender, RoutedEventArgs e)
         {
             StyleManager.ApplicationTheme = new Telerik.Windows.Controls.Office_SilverTheme();
             this.ParentOfType<Window2>().ResetContent();
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void OfficeBlue_Click(object sender, RoutedEventArgs e)
         {
             StyleManager.ApplicationTheme = new Telerik.Windows.Controls.Office_BlueTheme();
             this.ParentOfType<Window2>().ResetContent();
         }
 
-        private void Button_Click_2(object sender, RoutedEventArgs e)
+        private void ExpressionDark_Click(object sender, RoutedEventArgs e)
         {
             StyleManager.ApplicationTheme = new Telerik.Windows.Controls.Expression_DarkTheme();
             this.ParentOfType<Window2>().ResetContent();
